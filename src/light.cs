@@ -1,6 +1,8 @@
 using UnityEngine;
 [System.Serializable]
 public partial class light : MonoBehaviour {
+	public float rangeda, rangexiao, intensityeda, intensityxiao, time, duration, intensityset;
+	public int speed;
 
 	public light () {
 		rangeda = 9f;
