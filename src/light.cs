@@ -1,7 +1,7 @@
 using UnityEngine;
 [System.Serializable]
 public partial class light : MonoBehaviour {
-	public float rangeda, rangexiao, intensityeda, intensityxiao, time, duration, intensityset;
+	public float rangeda, rangexiao, intensityeda, intensityxiao, time, rangeset, intensityset;
 	public int speed;
 
 	public light () {
@@ -18,14 +18,14 @@ public partial class light : MonoBehaviour {
 		InvokeRepeating("getClosestEnemy", 0, time);
 	}
 	public virtual void getClosestEnemy (){
-		duration = Random.Range(rangexiao,rangeda);
+		rangeset = Random.Range(rangexiao,rangeda);
 		intensityset = Random.Range(intensityxiao,intensityeda);
 	}
 
 	public virtual void Update () {
 		// Both range and intensity step at most speed*deltaTime per frame, so at speed 5 a full
 		// 5-to-9 range swing takes about 0.8 seconds.
-		light.range = Mathf.MoveTowards(light.range, duration, speed*Time.deltaTime);
+		light.range = Mathf.MoveTowards(light.range, rangeset, speed*Time.deltaTime);
 		light.intensity  = Mathf.MoveTowards(light.intensity, intensityset, speed*Time.deltaTime);
 	}
 }
